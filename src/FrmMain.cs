@@ -359,13 +359,13 @@ namespace SydeTia
                     // Only the first row is read, because a .MAJ file holds exactly one product
                     // row written by saveButton_Click.
                     PritanexDataSet.URUNRow urunRow = urunTable[0];
-                    // The ids are set as strings, matching the "0" values used by
-                    // clearButton_Click.
-                    preperatUC1.preperatComboBox.SelectedValue = urunRow.PREPERATID.ToString();
-                    preperatUC1.preperatChildComboBox.SelectedValue = urunRow.PREPERATCHILDID.ToString();
+                    // The ids are set as ints, the type of the lists' ID column, so that the
+                    // combo boxes find them.
+                    preperatUC1.preperatComboBox.SelectedValue = urunRow.PREPERATID;
+                    preperatUC1.preperatChildComboBox.SelectedValue = urunRow.PREPERATCHILDID;
                     preperatUC1.adetBox.Value = urunRow.ADET;
-                    ambalajUC1.ambalajComboBox.SelectedValue = urunRow.AMBALAJID.ToString();
-                    ambalajUC1.ambalajChildComboBox.SelectedValue = urunRow.AMBALAJCHILDID.ToString();
+                    ambalajUC1.ambalajComboBox.SelectedValue = urunRow.AMBALAJID;
+                    ambalajUC1.ambalajChildComboBox.SelectedValue = urunRow.AMBALAJCHILDID;
                     ambalajUC1.sterilCheckBox.Checked = Convert.ToBoolean(urunRow.STERILIZASYON);
 
                     // ReadXml adds to the rows already in the grids. Loading without clearing
