@@ -128,6 +128,7 @@ namespace SydeTia
             this.rECETEBindingSource.DataMember = "RECETE";
             this.rECETEBindingSource.DataSource = this.pritanexDataSet;
             this.rECETEBindingSource.CurrentChanged += new System.EventHandler(this.rECETEBindingSource_CurrentChanged);
+            this.rECETEBindingSource.PositionChanged += new System.EventHandler(this.rECETEBindingSource_CurrentChanged);
             // 
             // hammaddeComboBox
             // 

@@ -115,6 +115,7 @@ namespace SydeTia.UC
             this.iLACBindingSource.DataMember = "ILAC";
             this.iLACBindingSource.DataSource = this.pritanexDataSet;
             this.iLACBindingSource.CurrentChanged += new System.EventHandler(this.iLACBindingSource_CurrentChanged);
+            this.iLACBindingSource.PositionChanged += new System.EventHandler(this.iLACBindingSource_CurrentChanged);
             // 
             // ilacLabel
             // 
