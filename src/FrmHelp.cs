@@ -41,7 +41,7 @@ namespace SydeTia
             this.helpTextBox.ReadOnly = true;
             this.helpTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.helpTextBox.Size = new System.Drawing.Size(460, 300);
-            this.helpTextBox.TabIndex = 0;
+            this.helpTextBox.TabIndex = 1;
             this.helpTextBox.Text = "Majistral Tarife Hesaplama Programı\r\n\r\n" +
                 "1. Hasta Bilgileri: reçete tarihini, kurum adını, T.C. kimlik numarasını ve hastanın adını soyadını girin.\r\n" +
                 "2. Preparat Türleri: preparatı seçin. Alt türü olan preparatlarda alt türü ve adedi seçin; " +
@@ -59,7 +59,7 @@ namespace SydeTia
             this.closeButton.Location = new System.Drawing.Point(397, 322);
             this.closeButton.Name = "closeButton";
             this.closeButton.Size = new System.Drawing.Size(75, 23);
-            this.closeButton.TabIndex = 1;
+            this.closeButton.TabIndex = 0;
             this.closeButton.Text = "Kapat";
             // 
             // FrmHelp

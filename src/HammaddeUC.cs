@@ -225,6 +225,7 @@ namespace SydeTia
             // tutarColumn
             // 
             this.tutarColumn.DataPropertyName = "TUTAR";
+            this.tutarColumn.DefaultCellStyle.Format = "N2";
             this.tutarColumn.HeaderText = "Tutar (TL)";
             this.tutarColumn.Name = "tutarColumn";
             this.tutarColumn.Width = 80;
@@ -232,6 +233,7 @@ namespace SydeTia
             // tartimColumn
             // 
             this.tartimColumn.DataPropertyName = "TARTIM_UCRETI";
+            this.tartimColumn.DefaultCellStyle.Format = "N2";
             this.tartimColumn.HeaderText = "Tartım Ücreti";
             this.tartimColumn.Name = "tartimColumn";
             this.tartimColumn.Width = 85;

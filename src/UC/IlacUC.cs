@@ -223,6 +223,7 @@ namespace SydeTia.UC
             // tutarColumn
             // 
             this.tutarColumn.DataPropertyName = "TUTAR";
+            this.tutarColumn.DefaultCellStyle.Format = "N2";
             this.tutarColumn.HeaderText = "Tutar (TL)";
             this.tutarColumn.Name = "tutarColumn";
             this.tutarColumn.Width = 90;
