@@ -103,11 +103,11 @@ namespace SydeTia
             
 
             preperatBirimFiyat = preparatRow.TUTAR;
+            genelGiderTipi = preparatRow.GGP_ACIKLAMA.ToString();
             if (preperatId != 3)
-                genelGiderTipi = preparatRow.GGP_ACIKLAMA.ToString();
+                genelGiderTutar = preparatRow.GGP;
             else
                 genelGiderTutar = preparatRow.GGP + preperatBirimFiyat * preperatAdet;
-            genelGiderTutar = preparatRow.GGP;
             
 
             genelGiderTutar = Math.Round(genelGiderTutar, round);
@@ -368,8 +368,10 @@ namespace SydeTia
                     ambalajUC1.ambalajChildComboBox.SelectedValue = urunRow.AMBALAJCHILDID;
                     ambalajUC1.sterilCheckBox.Checked = Convert.ToBoolean(urunRow.STERILIZASYON);
 
-                    // ReadXml adds to the rows already in the grids. Loading without clearing
-                    // first therefore merges the loaded lines with the current ones.
+                    // ReadXml adds to the rows already in the grids, so they are emptied first and
+                    // the loaded lines replace the current ones.
+                    hammaddeUC1.pritanexDataSet.RECETE.Clear();
+                    ilacUC1.pritanexDataSet.ILAC.Clear();
                     hammaddeUC1.pritanexDataSet.RECETE.ReadXml(DatabaseClass.exePath + "\\" + urunRow.ID.ToString() + ".XML1");
                     ilacUC1.pritanexDataSet.ILAC.ReadXml(DatabaseClass.exePath + "\\" + urunRow.ID.ToString() + ".XML2");
                 }
@@ -388,6 +390,7 @@ namespace SydeTia
             preperatUC1.preperatChildComboBox.SelectedValue = "0";
             // This constructs the decimal 1, restoring the default quantity.
             preperatUC1.adetBox.Value = new decimal(new int[] {1, 0, 0, 0});
+            preperatUC1.miktarEdit.EditValue = 0;
 
             ambalajUC1.ambalajComboBox.SelectedValue = "0";
             ambalajUC1.ambalajChildComboBox.SelectedValue = "0";
@@ -406,8 +409,8 @@ namespace SydeTia
 
         private void helpButton_Click(object sender, EventArgs e)
         {
-            FrmHelp helpForm = new FrmHelp();
-            helpForm.ShowDialog();
+            using (FrmHelp helpForm = new FrmHelp())
+                helpForm.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

@@ -24,9 +24,7 @@ public static class clsMessage
 
     public static void recordDeleted()
     {
-        // Hand is the stop/error icon, so a successful delete is shown with the same icon as an
-        // error.
-        msgOk("", "Kayıt Silindi...!", System.Windows.Forms.MessageBoxIcon.Hand);
+        msgOk("", "Kayıt Silindi...!", System.Windows.Forms.MessageBoxIcon.Asterisk);
     }
 
     public static DialogResult doYouWantToDelete()

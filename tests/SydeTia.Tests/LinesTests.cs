@@ -138,6 +138,11 @@ namespace SydeTia.Tests
                 Assert.Equal(new[] { "Mentol", "Çinko Oksit" }, hammadde.pritanexDataSet.RECETE.Select(r => r.HAMMADDEADI));
                 Assert.Equal(1.48, hammadde.pritanexDataSet.RECETE[0].TUTAR);
                 Assert.Equal(9.9, Assert.Single(ilac.pritanexDataSet.ILAC).TUTAR);
+
+                // Getir over lines already in the grids replaces them rather than adding to them.
+                Ui.WithDialogs(() => Ui.Click(form, "loadButton"), "Open|" + file);
+                Assert.Equal(2, hammadde.pritanexDataSet.RECETE.Count);
+                Assert.Single(ilac.pritanexDataSet.ILAC);
                 File.Delete(lines + "1");
                 File.Delete(lines + "2");
                 File.Delete(file);

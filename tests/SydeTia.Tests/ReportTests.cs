@@ -54,6 +54,12 @@ namespace SydeTia.Tests
             Assert.Equal(41.34, CalculateCls.araToplam2, 10);
             Assert.Equal(6.44, CalculateCls.kdvTutar);
             Assert.Equal(47.78, CalculateCls.genelToplam);
+
+            // Fitil (ID 3) adds its unit price per piece to the overhead, under its own caption.
+            Calculate(2, 0, 1, Ui.Recete(), false, Ui.Ilac());
+            Calculate(3, 0, 2, Ui.Recete(), false, Ui.Ilac());
+            Assert.Equal("Genel Gider Payı (Katı ve Yarı Katı Preparatlar)", CalculateCls.genelGiderTipi);
+            Assert.Equal(17.5, CalculateCls.genelGiderTutar);
         }
 
         [Fact]
