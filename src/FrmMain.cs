@@ -129,9 +129,9 @@ namespace SydeTia
 
 
             ilacToplamTutar = 0;
-            foreach (PritanexDataSet.ILACRow id in ilacDT)
+            foreach (PritanexDataSet.ILACRow row in ilacDT)
             {
-                ilacToplamTutar = ilacToplamTutar + id.TUTAR;
+                ilacToplamTutar = ilacToplamTutar + row.TUTAR;
             }
             ilacToplamTutar = Math.Round(ilacToplamTutar, round);
 
@@ -139,11 +139,11 @@ namespace SydeTia
             hammaddeMiktarToplam = 0;
             hammaddeToplamTutar = 0;
             tartimTutar = 0;
-            foreach (PritanexDataSet.RECETERow id in receteDT)
+            foreach (PritanexDataSet.RECETERow row in receteDT)
             {
-                hammaddeMiktarToplam = hammaddeMiktarToplam + id.MIKTAR;
-                hammaddeToplamTutar = hammaddeToplamTutar + id.TUTAR;
-                tartimTutar += id.TARTIM_UCRETI;            
+                hammaddeMiktarToplam = hammaddeMiktarToplam + row.MIKTAR;
+                hammaddeToplamTutar = hammaddeToplamTutar + row.TUTAR;
+                tartimTutar += row.TARTIM_UCRETI;            
             }
 
             // A manually entered weight above zero replaces the summed row quantities. It affects
@@ -228,22 +228,22 @@ namespace SydeTia
             System.Globalization.NumberFormatInfo nfi = new System.Globalization.NumberFormatInfo();
             nfi.NumberDecimalSeparator = ",";
 
+            string strDeger = dblValue.ToString();
             string strTam = dblValue.ToString();
-            string strKüsürat = dblValue.ToString();
-            string strFiks = "00";
-            for (int i = 0; i < strTam.Length; i++)
+            string strKüsürat = "00";
+            for (int i = 0; i < strDeger.Length; i++)
             {
-                if (strTam.Substring(i, 1) == nfi.NumberDecimalSeparator)//","
+                if (strDeger.Substring(i, 1) == nfi.NumberDecimalSeparator)//","
                 {
-                    strKüsürat = strTam.Substring(0, i);
-                    strFiks = strTam.Substring(i + 1, strTam.Length - (i + 1));
+                    strTam = strDeger.Substring(0, i);
+                    strKüsürat = strDeger.Substring(i + 1, strDeger.Length - (i + 1));
 
-                    if (strFiks.Length < 2)
-                        strFiks = strFiks + "0";
+                    if (strKüsürat.Length < 2)
+                        strKüsürat = strKüsürat + "0";
                     break;
                 }
             }
-            return strKüsürat + nfi.NumberDecimalSeparator + strFiks;
+            return strTam + nfi.NumberDecimalSeparator + strKüsürat;
         }
     }
 
@@ -325,8 +325,7 @@ namespace SydeTia
                     // ID.XML1 for raw materials and ID.XML2 for drugs, in the program folder.
                     // Copying the .MAJ file alone leaves those files behind, and saving again
                     // under the same name leaves the earlier side files in place.
-                    Guid productID = new Guid();
-                    productID = Guid.NewGuid();
+                    Guid productID = Guid.NewGuid();
                     PritanexDataSet.URUNDataTable urunTable = new PritanexDataSet.URUNDataTable();
                     PritanexDataSet.URUNRow urunRow = urunTable.NewURUNRow();
                     urunRow.ID = productID;
@@ -388,8 +387,7 @@ namespace SydeTia
             // falls back to the parent.
             preperatUC1.preperatComboBox.SelectedValue = "0";
             preperatUC1.preperatChildComboBox.SelectedValue = "0";
-            // This constructs the decimal 1, restoring the default quantity.
-            preperatUC1.adetBox.Value = new decimal(new int[] {1, 0, 0, 0});
+            preperatUC1.adetBox.Value = 1;
             preperatUC1.miktarEdit.EditValue = 0;
 
             ambalajUC1.ambalajComboBox.SelectedValue = "0";
