@@ -29,7 +29,7 @@ namespace SydeTia {
             this.components = new System.ComponentModel.Container();
             this.label1 = new System.Windows.Forms.Label();
             this.sterilCheckBox = new System.Windows.Forms.CheckBox();
-            this.nobelCheckBox = new System.Windows.Forms.CheckBox();
+            this.nobetCheckBox = new System.Windows.Forms.CheckBox();
             this.ambalajChildComboBox = new System.Windows.Forms.ComboBox();
             this.ambalajComboBox = new System.Windows.Forms.ComboBox();
             this.aMBALAJBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -60,15 +60,15 @@ namespace SydeTia {
             this.sterilCheckBox.Text = "Sterilizasyon";
             this.sterilCheckBox.UseVisualStyleBackColor = true;
             // 
-            // nobelCheckBox
+            // nobetCheckBox
             // 
-            this.nobelCheckBox.AutoSize = true;
-            this.nobelCheckBox.Location = new System.Drawing.Point(321, 46);
-            this.nobelCheckBox.Name = "nobelCheckBox";
-            this.nobelCheckBox.Size = new System.Drawing.Size(55, 17);
-            this.nobelCheckBox.TabIndex = 40;
-            this.nobelCheckBox.Text = "Nöbet";
-            this.nobelCheckBox.UseVisualStyleBackColor = true;
+            this.nobetCheckBox.AutoSize = true;
+            this.nobetCheckBox.Location = new System.Drawing.Point(321, 46);
+            this.nobetCheckBox.Name = "nobetCheckBox";
+            this.nobetCheckBox.Size = new System.Drawing.Size(55, 17);
+            this.nobetCheckBox.TabIndex = 40;
+            this.nobetCheckBox.Text = "Nöbet";
+            this.nobetCheckBox.UseVisualStyleBackColor = true;
             // 
             // ambalajChildComboBox
             // 
@@ -116,7 +116,7 @@ namespace SydeTia {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.ambalajChildComboBox);
             this.Controls.Add(this.ambalajComboBox);
-            this.Controls.Add(this.nobelCheckBox);
+            this.Controls.Add(this.nobetCheckBox);
             this.Controls.Add(this.sterilCheckBox);
             this.Controls.Add(this.label1);
             this.Name = "AmbalajUC";
@@ -132,7 +132,7 @@ namespace SydeTia {
 
         private System.Windows.Forms.Label label1;
         public System.Windows.Forms.CheckBox sterilCheckBox;
-        public System.Windows.Forms.CheckBox nobelCheckBox;
+        public System.Windows.Forms.CheckBox nobetCheckBox;
         public System.Windows.Forms.ComboBox ambalajChildComboBox;
         public System.Windows.Forms.ComboBox ambalajComboBox;
         private System.Windows.Forms.BindingSource aMBALAJBindingSource;

@@ -297,7 +297,7 @@ namespace SydeTia
                                     Convert.ToInt32(preperatUC1.preperatChildComboBox.SelectedValue),
                                     Convert.ToInt32(preperatUC1.adetBox.Value),
                                     hammaddeUC1.pritanexDataSet.RECETE,
-                                    ambalajUC1.nobelCheckBox.Checked,
+                                    ambalajUC1.nobetCheckBox.Checked,
                                     ambalajUC1.sterilCheckBox.Checked,
                                     Convert.ToInt32(ambalajUC1.ambalajComboBox.SelectedValue),
                                     Convert.ToInt32(ambalajUC1.ambalajChildComboBox.SelectedValue),
@@ -393,7 +393,7 @@ namespace SydeTia
             ambalajUC1.ambalajComboBox.SelectedValue = "0";
             ambalajUC1.ambalajChildComboBox.SelectedValue = "0";
             ambalajUC1.sterilCheckBox.Checked = false;
-            ambalajUC1.nobelCheckBox.Checked = false;
+            ambalajUC1.nobetCheckBox.Checked = false;
 
             hammaddeUC1.pritanexDataSet.RECETE.Clear();
 

@@ -76,7 +76,7 @@ namespace SydeTia.Tests
                 AmbalajUC ambalaj = Ui.Get<AmbalajUC>(form, "ambalajUC1");
                 ambalaj.ambalajChildComboBox.SelectedValue = 11;
                 ambalaj.sterilCheckBox.Checked = true;
-                ambalaj.nobelCheckBox.Checked = true;
+                ambalaj.nobetCheckBox.Checked = true;
                 Ui.Get<HammaddeUC>(form, "hammaddeUC1").pritanexDataSet.RECETE.Merge(Ui.Recete("Vazelin", 30.0, 1.35, "Salisilik Asit", 10.0, 1.20));
                 Ui.Get<IlacUC>(form, "ilacUC1").pritanexDataSet.ILAC.Merge(Ui.Ilac(10.01));
 
