@@ -19,8 +19,6 @@ namespace SydeTia
             Thread.CurrentThread.CurrentCulture = clsUtil.ci;
             Thread.CurrentThread.CurrentUICulture = clsUtil.ci;
 
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FrmMain());
         }
     }

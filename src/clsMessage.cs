@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 
 /// <summary>
 /// Thin wrappers over MessageBox.Show, which blocks the calling thread until the user answers. Note
